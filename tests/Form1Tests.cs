@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using pac_i8014W_MagicScan;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -207,6 +206,7 @@ namespace pac_i8014W_MagicScan.Tests
                 main.Shown += (s, e) => ((Button)main.Controls.Find("btnExit", true)[0]).PerformClick();
                 Application.Run(main);
             });
+            ui.IsBackground = true;
             ui.Start();
             Assert.True(ui.Join(10000));
         }
