@@ -28,9 +28,10 @@ namespace pac_i8014W_MagicScan
         private short[] chArr = new short[16];
         private short[] gainArr = new short[16];
         /// <summary>
-        /// Holds the raw readings of one run, indexed by arrival order.
+        /// Holds the raw readings of one run, indexed by arrival order. Sized for the largest
+        /// TargetCnt, which is a short.
         /// </summary>
-        private short[] hexData = new short[8192];
+        private short[] hexData = new short[short.MaxValue];
         private uint T1, T2;
         private float sampleRate;
         private float realsampleRate;
@@ -199,15 +200,20 @@ namespace pac_i8014W_MagicScan
 
 		#region timer1_Tick
         /// <summary>
-        /// Polls every 1 ms. Once totalScanned reaches TargetCnt, the timer stops itself and the
-        /// readings are listed. The count and elapsed time boxes update on every tick.
+        /// Polls every 1 ms. Once totalScanned reaches TargetCnt, or the scan thread has stopped on
+        /// a FIFO overflow, the timer stops itself and the readings are listed. The count and
+        /// elapsed time boxes update on every tick.
         /// </summary>
         private void timer1_Tick(object sender, System.EventArgs e)
         {
-            if (this.totalScanned >= TargetCnt)
+            if (this.totalScanned >= TargetCnt || this.ThreadFlag == false)
             {
                 timer1.Enabled = false;
                 ShowAI();
+                if (this.totalScanned < TargetCnt)
+                {
+                    lstMsg.Items.Add(string.Format("FIFO overflow: {0} of {1} samples read", this.totalScanned, TargetCnt));
+                }
             }
             this.txtDataCnt.Text = this.totalScanned.ToString();
             this.txtTicks.Text = this.T2.ToString();
@@ -249,6 +255,11 @@ namespace pac_i8014W_MagicScan
                 MessageBox.Show("Please Configure the Magic Scan Parameters first", "Error");
                 return;
             }
+            // A run in progress keeps its thread, so a second Start is ignored until it ends.
+            if (this.ThreadFlag)
+            {
+                return;
+            }
 
             // Trigger source 2 is the external signal in SourceStr. The scan then waits on the
             // line state chosen in triggerState.
@@ -275,8 +286,8 @@ namespace pac_i8014W_MagicScan
 		#region ReadFUN
         /// <summary>
         /// Runs on the scan thread and drains the card's FIFO into hexData until TargetCnt samples
-        /// are stored or the read returns -6. The timer on the UI thread watches totalScanned to
-        /// learn when the run is over.
+        /// are stored or the read returns -6. The timer on the UI thread watches totalScanned and
+        /// ThreadFlag to learn when the run is over.
         /// </summary>
         private void ReadFUN()
         {
@@ -331,6 +342,9 @@ namespace pac_i8014W_MagicScan
             float fData = 0;
             //顯示資料
             lstData.Items.Clear();
+            // Without BeginUpdate the list redraws on every Add, which takes minutes for thousands
+            // of samples.
+            lstData.BeginUpdate();
             for (i = 0; i < this.totalScanned; i++)
             {
                 // Sample i belongs to scan slot i % scanChCount, so its gain and channel come from
@@ -339,6 +353,7 @@ namespace pac_i8014W_MagicScan
                     hexData[i], ref fData);
                 lstData.Items.Add(String.Format("CH[{0}]= {1}", this.chArr[i % this.scanChCount], fData));
             }
+            lstData.EndUpdate();
         }
 		#endregion
 

@@ -162,10 +162,28 @@ namespace pac_i8014W_MagicScan.Tests
             Get<TextBox>("txtTargetCnt").Text = "8000";
             Get<Button>("btnSet").PerformClick();
 
-            StartRun(500);
+            Get<TabControl>("tb14w").SelectedIndex = 1;
+            Get<Button>("btnStart").PerformClick();
+            PumpUntil(() => Lines("lstMsg").Any(l => l.StartsWith("FIFO overflow")), 2000);
 
-            Assert.Empty(Lines("lstData"));
-            Assert.True(int.Parse(Get<TextBox>("txtDataCnt").Text) < 8000);
+            int count = int.Parse(Get<TextBox>("txtDataCnt").Text);
+            Assert.True(count < 8000);
+            Assert.Contains(string.Format("FIFO overflow: {0} of 8000 samples read", count), Lines("lstMsg"));
+            Assert.Equal(count, Lines("lstData").Length);
+        }
+
+        [Fact]
+        public void StartMagicScan_StoresTargetCountsAbove8192()
+        {
+            Configure(0, 0);
+            Get<TextBox>("txtSampleRate").Text = "20000";
+            Get<TextBox>("txtTargetCnt").Text = "9000";
+            Get<Button>("btnSet").PerformClick();
+
+            StartRun(20000);
+
+            Assert.Equal(9000, Lines("lstData").Length);
+            Assert.Equal("9000", Get<TextBox>("txtDataCnt").Text);
         }
 
         [Fact]
