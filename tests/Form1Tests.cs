@@ -65,8 +65,8 @@ namespace pac_i8014W_MagicScan.Tests
             }
         }
 
-        /// <summary>Channels CH0 on +/-10 V, CH7 on +/-2.5 V (clips) and CH3 on +/-10 V, 3000 Hz, 30 samples.</summary>
-        private void Configure(int triggerSource, int triggerState)
+        /// <summary>Channels CH0 on +/-10 V, CH7 on +/-2.5 V (clips) and CH3 on +/-10 V, 3000 Hz, 30 samples by default.</summary>
+        private void Configure(int triggerSource, int triggerState, string rate = "3000", string target = "30")
         {
             Get<ComboBox>("cboSlot").SelectedIndex = 0;
             Get<ComboBox>("cboChCnt").SelectedIndex = 2;
@@ -75,8 +75,8 @@ namespace pac_i8014W_MagicScan.Tests
             Get<ComboBox>("cboChArr2").SelectedIndex = 3;
             Get<ComboBox>("cboTrigSrc").SelectedIndex = triggerSource;
             Get<ComboBox>("cboTrigState").SelectedIndex = triggerState;
-            Get<TextBox>("txtSampleRate").Text = "3000";
-            Get<TextBox>("txtTargetCnt").Text = "30";
+            Get<TextBox>("txtSampleRate").Text = rate;
+            Get<TextBox>("txtTargetCnt").Text = target;
             Get<Button>("btnSet").PerformClick();
         }
 
@@ -157,10 +157,7 @@ namespace pac_i8014W_MagicScan.Tests
         [Fact]
         public void StartMagicScan_StopsTheRunWhenTheFifoOverflows()
         {
-            Configure(0, 0);
-            Get<TextBox>("txtSampleRate").Text = "1000000";
-            Get<TextBox>("txtTargetCnt").Text = "8000";
-            Get<Button>("btnSet").PerformClick();
+            Configure(0, 0, "1000000", "8000");
 
             Get<TabControl>("tb14w").SelectedIndex = 1;
             Get<Button>("btnStart").PerformClick();
@@ -175,10 +172,7 @@ namespace pac_i8014W_MagicScan.Tests
         [Fact]
         public void StartMagicScan_StoresTargetCountsAbove8192()
         {
-            Configure(0, 0);
-            Get<TextBox>("txtSampleRate").Text = "20000";
-            Get<TextBox>("txtTargetCnt").Text = "9000";
-            Get<Button>("btnSet").PerformClick();
+            Configure(0, 0, "20000", "9000");
 
             StartRun(20000);
 
