@@ -84,7 +84,7 @@ namespace pac_i8014W_MagicScan
         private System.Windows.Forms.ComboBox cboType0;
         private System.Windows.Forms.ListBox lstData;
         private System.Windows.Forms.ListBox lstMsg;
-        private System.Windows.Forms.Button btnStop;
+        private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Button btnStart;
         private System.Windows.Forms.Label label8;
@@ -473,8 +473,8 @@ namespace pac_i8014W_MagicScan
         }
 		#endregion
 
-		#region btnStop_Click
-        private void btnStop_Click(object sender, System.EventArgs e)
+		#region btnSave_Click
+        private void btnSave_Click(object sender, System.EventArgs e)
         {
             SaveAI();
         }
@@ -560,7 +560,7 @@ namespace pac_i8014W_MagicScan
             this.label8 = new System.Windows.Forms.Label();
             this.lstData = new System.Windows.Forms.ListBox();
             this.lstMsg = new System.Windows.Forms.ListBox();
-            this.btnStop = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.Button();
             this.btnStart = new System.Windows.Forms.Button();
             this.btnExit = new System.Windows.Forms.Button();
             this.tb14w.SuspendLayout();
@@ -1414,7 +1414,7 @@ namespace pac_i8014W_MagicScan
             this.tbScan.Controls.Add(this.label8);
             this.tbScan.Controls.Add(this.lstData);
             this.tbScan.Controls.Add(this.lstMsg);
-            this.tbScan.Controls.Add(this.btnStop);
+            this.tbScan.Controls.Add(this.btnSave);
             this.tbScan.Controls.Add(this.btnStart);
             this.tbScan.Location = new System.Drawing.Point(4, 22);
             this.tbScan.Name = "tbScan";
@@ -1485,15 +1485,15 @@ namespace pac_i8014W_MagicScan
             this.lstMsg.Size = new System.Drawing.Size(300, 288);
             this.lstMsg.TabIndex = 574;
             // 
-            // btnStop
+            // btnSave
             // 
-            this.btnStop.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-            this.btnStop.Location = new System.Drawing.Point(0, 36);
-            this.btnStop.Name = "btnStop";
-            this.btnStop.Size = new System.Drawing.Size(148, 24);
-            this.btnStop.TabIndex = 573;
-            this.btnStop.Text = "Save Data to file";
-            this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
+            this.btnSave.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.btnSave.Location = new System.Drawing.Point(0, 36);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(148, 24);
+            this.btnSave.TabIndex = 573;
+            this.btnSave.Text = "Save Data to file";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnStart
             // 

@@ -188,7 +188,7 @@ namespace pac_i8014W_MagicScan.Tests
             string folder = Path.GetDirectoryName(Path.GetFullPath(Environment.GetCommandLineArgs()[0]));
             DateTime before = DateTime.Now.AddSeconds(-1);
 
-            Get<Button>("btnStop").PerformClick();
+            Get<Button>("btnSave").PerformClick();
 
             string file = Directory.GetFiles(folder, "SampleData*.csv").Single(f => File.GetLastWriteTime(f) >= before);
             try
