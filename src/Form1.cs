@@ -224,7 +224,7 @@ namespace pac_i8014W_MagicScan
         private void cboSlot_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             int iRC = -1;
-            String[] myStr = new String[2] { "Differential", "Single Ended" };
+            String[] jumperStr = new String[2] { "Differential", "Single Ended" };
 
             // Init returns 0 only when the card answers at this slot. Otherwise slotIndex keeps
             // its earlier value.
@@ -233,9 +233,9 @@ namespace pac_i8014W_MagicScan
             {
                 slotIndex = (short)cboSlot.SelectedIndex;
                 jumper = pac8014W.SingleEndJumper(slotIndex);
-                // The jumper value indexes myStr, so 0 shows Differential and 1 shows Single
+                // The jumper value indexes jumperStr, so 0 shows Differential and 1 shows Single
                 // Ended.
-                lbJumper.Text = myStr[jumper];
+                lbJumper.Text = jumperStr[jumper];
             }
             else
             {
