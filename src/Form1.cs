@@ -148,13 +148,11 @@ namespace pac_i8014W_MagicScan
             {
                 return System.String.Empty;
             }
-            int idx = 0;
             // Trims one character at a time until the string ends in a backslash, which drops the
             // file name.
             while (FullPath.EndsWith("\\") == false)
             {
-                idx = FullPath.Length - 1;
-                FullPath = FullPath.Remove(idx, 1);
+                FullPath = FullPath.Remove(FullPath.Length - 1, 1);
             }
             return FullPath;
         }
